@@ -1,0 +1,31 @@
+using System.Reflection;
+using Soomla.Traceback.Integrations;
+using Xunit;
+
+public class VungleTracebackIntegrationTests
+{
+    // As the host does: the private static Instance, read through the base class.
+    static NativeTracebackIntegration Instance() => (NativeTracebackIntegration)typeof(VungleTracebackIntegration)
+        .GetProperty("Instance", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+
+    [Fact]
+    public void InstanceIsSingle() => Assert.Same(Instance(), Instance());
+
+    [Fact]
+    public void NamesTheNetwork() {
+        Assert.Equal("vungle", Instance().GetIntegrationName());
+        Assert.Equal("Vungle", Instance().GetIntegrationDisplayName());
+        Assert.Equal("5.0.0", Instance().GetIntegrationVersion());
+    }
+
+    [Fact]
+    public void DependenciesAreIOSThenAndroid() => Assert.Equal(new[] {
+        "Plugins/iOS/SoomlaTraceback/libVungleTracebackIntegration.a",
+        "Plugins/Android/SoomlaTraceback/libs/VungleTracebackIntegration.jar" }, Instance().GetDependencies());
+
+    [Fact]
+    public void NativeClassNamesAreEmpty() {
+        Assert.Equal("", Instance().GetiOSClassName());
+        Assert.Equal("", Instance().GetAndroidClassName());
+    }
+}
