@@ -9,20 +9,22 @@ namespace Soomla.Traceback.Integrations
         private const string TAG = "SoomlaTraceback VungleIntegration";
 
         private static VungleTracebackIntegration instance = null;
+        private static readonly object instanceLock = new object();
 
         private VungleTracebackIntegration() {
         }
 
         /// <summary>
-        /// Lazily creates the single instance on first access; the check is not locked, so
-        /// concurrent first calls may each construct one.
+        /// Lazily creates the single instance on first access.
         /// </summary>
         private static VungleTracebackIntegration Instance {
             get {
-                if (instance == null) {
-                    instance = new VungleTracebackIntegration ();
+                lock (instanceLock) {
+                    if (instance == null) {
+                        instance = new VungleTracebackIntegration ();
+                    }
+                    return instance;
                 }
-                return instance;
             }
         }
 
