@@ -4,7 +4,6 @@ using Xunit;
 
 public class VungleTracebackIntegrationTests
 {
-    // As the host does: the private static Instance, read through the base class.
     static NativeTracebackIntegration Instance() => (NativeTracebackIntegration)typeof(VungleTracebackIntegration)
         .GetProperty("Instance", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
 
