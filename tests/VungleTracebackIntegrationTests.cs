@@ -11,11 +11,8 @@ public class VungleTracebackIntegrationTests
     public void InstanceIsSingle() => Assert.Same(Instance(), Instance());
 
     [Fact]
-    public void NamesTheNetwork() {
-        Assert.Equal("vungle", Instance().GetIntegrationName());
-        Assert.Equal("Vungle", Instance().GetIntegrationDisplayName());
-        Assert.Equal("5.0.0", Instance().GetIntegrationVersion());
-    }
+    public void NamesTheNetwork() => Assert.Equal(new[] { "vungle", "Vungle", "5.0.0" }, new[] {
+        Instance().GetIntegrationName(), Instance().GetIntegrationDisplayName(), Instance().GetIntegrationVersion() });
 
     [Fact]
     public void DependenciesAreIOSThenAndroid() => Assert.Equal(new[] {
@@ -23,8 +20,6 @@ public class VungleTracebackIntegrationTests
         "Plugins/Android/SoomlaTraceback/libs/VungleTracebackIntegration.jar" }, Instance().GetDependencies());
 
     [Fact]
-    public void NativeClassNamesAreEmpty() {
-        Assert.Equal("", Instance().GetiOSClassName());
-        Assert.Equal("", Instance().GetAndroidClassName());
-    }
+    public void NativeClassNamesAreEmpty() =>
+        Assert.Equal(new[] { "", "" }, new[] { Instance().GetiOSClassName(), Instance().GetAndroidClassName() });
 }
